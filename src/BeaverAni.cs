@@ -36,8 +36,7 @@ public class BeaverAni : MonoBehaviour
     {
         if (mainScripts.gameEnd == false && Input.GetMouseButtonDown(0))
         {
-            Vector3 mouseWorld = Input.mousePosition;
-            Ray ray = Camera.main.ScreenPointToRay(mouseWorld);
+            Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
             RaycastHit hit;
             if (Physics.Raycast(ray, out hit))
             {
