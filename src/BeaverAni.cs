@@ -46,7 +46,7 @@ public class BeaverAni : MonoBehaviour
                 {
                     // Integer Random.Range excludes 3, giving 0–2: one of the three actions and
                     // the first three clips.
-                    intAnindex = Random.Range(0, 3);
+                    intAnindex = Random.Range(0, arrAction.Length);
                     ani.Play(arrAction[intAnindex]);
                     audioMain.clip = clipList_B[intAnindex];
                     audioMain.Play();
