@@ -3,7 +3,7 @@ using UnityEngine;
 
 var main = new MainScripts();
 var clips = new AudioClip[5];
-for (var i = 0; i < 5; i++) clips[i] = new() { name = "clip" + i };
+for (var i = 0; i < clips.Length; i++) clips[i] = new() { name = "clip" + i };
 var beaver = new BeaverAni { mainScripts = main, audioMain = new(), ani = new(), clipList_B = clips };
 var spot = new Vector3(1, 1, 0);
 Physics.colliders[spot] = new() { name = "Beaver" };
